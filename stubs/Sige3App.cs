@@ -97,7 +97,7 @@ namespace MicroIO.Sige3.Business.Applications
 
             Form splash = formularios.GetFormSplash();
             splash.Show();
-            splash.Refresh();
+            Application.DoEvents();
             formularios.DuringSplash();
             app.AfterUpdate(app.Name);
             app.StartAfter();
