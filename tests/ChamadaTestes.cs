@@ -138,6 +138,11 @@ namespace ChamadaAcompanhantes.Tests
                 Assert.Equal(new[] { "Rui Silva", "3B", "Portaria" }, new[] { Texto(Lista(f)[0], "lNome"), Texto(Lista(f)[0], "lTurma"), Texto(Lista(f)[0], "lPonto") });
                 Assert.Equal(MioConv.TimeToStr((DateTime)Sql("SELECT max(data) FROM acessos").Rows[0][0]), Texto(Lista(f)[1], "lHora"));
                 Assert.True(Esperar(() => rui.BackColor == Color.Yellow && Lista(f)[0].BackColor == Color.Yellow));
+
+                foreach (ucVisualizacao linha in Lista(f))
+                    linha.AcessoAcompanhado.DataChamada = linha.AcessoAcompanhado.DataChamada.AddDays(-1);
+                Assert.True(Esperar(() => Lista(f).Count == 0), "um novo dia comeca com a lista vazia");
+                Assert.Equal("", Texto(rui, "lblAcompanhadoNome"));
             }
         }
 

@@ -77,11 +77,20 @@ namespace ChamadaAcompanhantes
         /// </summary>
         private void LerChamadas()
         {
+            //A lista e a do dia: as chamadas de dias anteriores saem, e as suas linhas tambem
+            int antes = chamadas.Count;
+            DateTime hoje = Sige3AppBase.Now.Date;
+            while (chamadas.Count > 0 && chamadas[chamadas.Count - 1].DataChamada < hoje)
+            {
+                chamadas.RemoveAt(chamadas.Count - 1);
+                pnlLista.Controls[pnlLista.Controls.Count - 1].Dispose();
+            }
+
             DataTable dt = Sige3AppBase.Database.Consulta("SELECT a.id, a.utilizador, ac.acompanhado, a.data FROM acessos a " +
                 "JOIN saidas s ON s.id = a.saida JOIN acompanhantes ac ON ac.acompanhante = a.utilizador " +
                 "WHERE s.posto = @p0 AND a.id > @p1 AND a.data >= current_date ORDER BY a.id, ac.acompanhado",
                 MioApplication.PostoPC.Id, ultimoAcesso);
-            if (dt.Rows.Count == 0)
+            if (dt.Rows.Count == 0 && chamadas.Count == antes)
                 return;
 
             foreach (DataRow r in dt.Rows)
