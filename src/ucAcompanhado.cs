@@ -140,11 +140,11 @@ namespace ChamadaAcompanhantes
             ResizeFont(this.lblAcompanhanteNome);
         }
 
-        public void ResizeFont(MioLabel label1)
+        public void ResizeFont(MioLabel label)
         {
-            while (label1.Width < TextRenderer.MeasureText(label1.Text, new Font(label1.Font.FontFamily,label1.Font.Size,label1.Font.Style)).Width)
+            while (label.Width < TextRenderer.MeasureText(label.Text, label.Font).Width)
             {
-                label1.Font = new Font(label1.Font.FontFamily, label1.Font.Size - (float)0.5, label1.Font.Style);
+                label.Font = new Font(label.Font.FontFamily, label.Font.Size - 0.5F, label.Font.Style);
                 
                 
             }
