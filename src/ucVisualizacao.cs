@@ -58,10 +58,10 @@ namespace ChamadaAcompanhantes
             lTurma.Top = 52;
             lHora.Top = 20;
             lPonto.Top = 52;
-            ResizeWidh();
+            ResizeWidth();
         }
 
-        private void ResizeWidh()
+        private void ResizeWidth()
         {
             lHora.Left = this.Width - lHora.Width - 30;
             lPonto.Left = this.Width - lPonto.Width - 30;
@@ -97,7 +97,7 @@ namespace ChamadaAcompanhantes
                 fotografiaAcompanhado.imagem = null;
             lHora.Text = MioConv.TimeToStr(dc);
             lPonto.Text = MioApplication.PostoPC.GetSaidasNome();
-            ResizeWidh();
+            ResizeWidth();
         }
 
         internal void ClearUser()
